@@ -1,0 +1,5 @@
+public partial class Spinner {
+    private int ticks;
+    private int myPos;
+    private bool stopMe;
+}
